@@ -63,10 +63,10 @@ namespace TestDllTax
                 string[] files = Directory.GetFiles(path);
                 foreach (var file in files)
                 {
-                    // Removes the full path plus the Name prefix, then the extension, so only the
-                    // number should remain. Files whose remainder does not parse as an int are
+                    // Removes the Name prefix from the file's own name, then the extension, so only
+                    // the number should remain. Files whose remainder does not parse as an int are
                     // skipped.
-                    var v = file.Replace(path + "\\" + Name, "");
+                    var v = Path.GetFileName(file).Replace(Name, "");
                     v = v.Replace(".txt", "");
                     int a = 0;
                     if (int.TryParse(v, out a))
@@ -101,7 +101,7 @@ namespace TestDllTax
                 string[] files = Directory.GetFiles(path);
                 foreach (var file in files)
                 {
-                    var v = file.Replace(path + "\\" + Name, "");
+                    var v = Path.GetFileName(file).Replace(Name, "");
                     v = v.Replace(".txt", "");
                     int a = 0;
                     if (int.TryParse(v, out a))

@@ -134,6 +134,10 @@ namespace TestDllTax
             {
                 bd.Odr = Decimal.Parse(tbxodr.Text);
             }
+            if (!string.IsNullOrEmpty(tbxodam.Text))
+            {
+                bd.Odam = Decimal.Parse(tbxodam.Text);
+            }
             if (!string.IsNullOrEmpty(tbxolt.Text))
             {
                 bd.Olt = tbxolt.Text;
@@ -181,8 +185,6 @@ namespace TestDllTax
             {
                 bd.Tsstam = Decimal.Parse(tbxtsstam.Text);
             }
-            // tbxodam has no counterpart here or in Fill(InvoiceBody), so its text is never read
-            // or written.
             return bd;
         }
 
@@ -277,6 +279,10 @@ namespace TestDllTax
             {
                 tbxodr.Text = invoiceBody.Odr.ToString("0");
 
+            }
+            if (invoiceBody.Odam > 0)
+            {
+                tbxodam.Text = invoiceBody.Odam.ToString("0");
             }
             if (!string.IsNullOrEmpty(invoiceBody.Olt))
             {

@@ -23,6 +23,8 @@ namespace TestDllTax
             this.textBox2 = new System.Windows.Forms.TextBox();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.button2 = new System.Windows.Forms.Button();
+            this.button5 = new System.Windows.Forms.Button();
+            this.button6 = new System.Windows.Forms.Button();
             this.Invoice = new System.Windows.Forms.TabPage();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnTaxid = new System.Windows.Forms.Button();
@@ -149,6 +151,8 @@ namespace TestDllTax
             this.Inqury.Controls.Add(this.textBox2);
             this.Inqury.Controls.Add(this.textBox1);
             this.Inqury.Controls.Add(this.button2);
+            this.Inqury.Controls.Add(this.button5);
+            this.Inqury.Controls.Add(this.button6);
             this.Inqury.Location = new System.Drawing.Point(4, 22);
             this.Inqury.Name = "Inqury";
             this.Inqury.Padding = new System.Windows.Forms.Padding(3);
@@ -199,6 +203,26 @@ namespace TestDllTax
             this.button2.Text = "دریافت نتیجه";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button2_Click);
+            // 
+            // button5
+            // 
+            this.button5.Location = new System.Drawing.Point(23, 29);
+            this.button5.Name = "button5";
+            this.button5.Size = new System.Drawing.Size(190, 26);
+            this.button5.TabIndex = 6;
+            this.button5.Text = "ارسال و استعلام صورتحساب نمونه";
+            this.button5.UseVisualStyleBackColor = true;
+            this.button5.Click += new System.EventHandler(this.button5_Click);
+            // 
+            // button6
+            // 
+            this.button6.Location = new System.Drawing.Point(219, 29);
+            this.button6.Name = "button6";
+            this.button6.Size = new System.Drawing.Size(190, 26);
+            this.button6.TabIndex = 7;
+            this.button6.Text = "شماره منحصر به فرد مالیاتی نمونه";
+            this.button6.UseVisualStyleBackColor = true;
+            this.button6.Click += new System.EventHandler(this.button6_Click);
             // 
             // Invoice
             // 
@@ -1290,6 +1314,8 @@ namespace TestDllTax
 
         private System.Windows.Forms.TabPage Inqury;
         private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button button6;
         private System.Windows.Forms.TabPage Invoice;
         private System.Windows.Forms.MaskedTextBox tbxindati2m;
         private System.Windows.Forms.Label label6;

@@ -114,7 +114,7 @@ namespace TestDllTax
             }
             if (!string.IsNullOrEmpty(tbxft.Text))
             {
-                tbxft.Text = tbxft.Text;
+                invoiceHeader.Ft = int.Parse(tbxft.Text);
             }
             if (!string.IsNullOrEmpty(tbxscln.Text))
             {
@@ -235,6 +235,10 @@ namespace TestDllTax
 
             if (!string.IsNullOrEmpty(header.Bid )) {
                 tbxbid .Text = header.Bid.ToString(); 
+            }
+
+            if (!string.IsNullOrEmpty(header.Tinb)) {
+                tbxtinb.Text = header.Tinb;
             }
 
             if(!string.IsNullOrEmpty(header.Bpc) ){
@@ -392,6 +396,7 @@ namespace TestDllTax
                 // ql[0] throws if the service returns an empty list.
                 referenceNumbers.Add(ql[0].ReferenceNumber);
                 var importResults = Business.Inquiry(Client_ID, PrivatKey, referenceNumbers, true);
+                textBox2.Text = JsonConvert.SerializeObject(importResults).ToString();
             }
         }
 
@@ -604,7 +609,11 @@ namespace TestDllTax
 
         private void btnJsonToInvoice_Click(object sender, EventArgs e)
         {
-           var jsonobj= JsonConvert.DeserializeObject(tbxJson.Text);
+            _invocie = JsonConvert.DeserializeObject<Invocie>(tbxJson.Text);
+            if (_invocie.Header != null)
+            {
+                Fill(_invocie.Header);
+            }
         }
     }
 }
