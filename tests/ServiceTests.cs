@@ -93,13 +93,9 @@ namespace TestDllTax.Tests
             Ui.Click(main, "button1_Click");
         }
 
-        private static List<InquiryResult> Results(frmMain main) =>
-            JsonConvert.DeserializeObject<List<InquiryResult>>(Ui.Text(main, "textBox2"));
-
-        [Fact]
-        public void SendShowsTheReferenceNumberAndPutsItInTheInquiryTab()
+        /// <summary>Sends a matching invoice from a new main window; returns the inquiry tab's number.</summary>
+        private static string SendFromANewForm(List<string> messages)
         {
-            var messages = new List<string>();
             string number = null;
             Ui.Run(() =>
             {
@@ -107,6 +103,17 @@ namespace TestDllTax.Tests
                 Send(main, "300");
                 number = Ui.Text(main, "textBox1");
             }, Ui.Messages(messages));
+            return number;
+        }
+
+        private static List<InquiryResult> Results(frmMain main) =>
+            JsonConvert.DeserializeObject<List<InquiryResult>>(Ui.Text(main, "textBox2"));
+
+        [Fact]
+        public void SendShowsTheReferenceNumberAndPutsItInTheInquiryTab()
+        {
+            var messages = new List<string>();
+            string number = SendFromANewForm(messages);
 
             Assert.True(Guid.TryParse(number, out _));
             Assert.Equal(new[] { number }, messages);
@@ -167,13 +174,7 @@ namespace TestDllTax.Tests
             AsymmetricKeyParameter other = generator.GenerateKeyPair().Private;
             Ui.Settings(MemoryId, Convert.ToBase64String(PrivateKeyInfoFactory.CreatePrivateKeyInfo(other).GetEncoded()), false);
             var messages = new List<string>();
-            string number = null;
-            Ui.Run(() =>
-            {
-                var main = Ui.ShowMain();
-                Send(main, "300");
-                number = Ui.Text(main, "textBox1");
-            }, Ui.Messages(messages));
+            string number = SendFromANewForm(messages);
 
             Assert.Empty(messages);
             Assert.Equal("", number);

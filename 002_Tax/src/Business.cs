@@ -79,7 +79,7 @@ namespace Tax
         /// <summary>
         /// Memory ID, the date's days since 1970 in hex (5), the serial in hex (10) and a Verhoeff
         /// check digit taken over the memory ID (letters as their character codes), the days (6
-        /// digits) and the serial (12 digits).
+        /// digits) and the serial (12 digits). The key and the sandbox flag take no part in it.
         /// </summary>
         public static string TaxId2(string memoryId, string privateKey, long serial, DateTime date, bool sandBox)
         {
