@@ -62,8 +62,9 @@ namespace TestDllTax.Tests
         public void CancelledRowsDialogKeepsTheInvoiceRows()
         {
             Ui.ClearData();
-            var body = new List<InvoiceBody> { new InvoiceBody { Sstt = "a", Mu = "1627" }, new InvoiceBody { Sstt = "b", Mu = "1627" } };
+            var body = new List<InvoiceBody> { new InvoiceBody { Sstt = "a", Mu = "1627" }, new InvoiceBody { Sstt = "b", Mu = "1627" }, new InvoiceBody { Sstt = "c", Mu = "1627" } };
             frmMain main = null;
+            var left = new List<string>();
             Ui.Run(() =>
             {
                 main = Ui.ShowMain();
@@ -74,15 +75,19 @@ namespace TestDllTax.Tests
                 if (form is frmInvoiceDetailRows rows)
                 {
                     var grid = Ui.Get<DataGridView>(rows, "dgvRows");
-                    grid.CurrentCell = grid.Rows[0].Cells[0];
-                    Ui.Click(rows, "btnDelete_Click");
-                    Assert.Single(rows.bodies);
+                    foreach (int row in new[] { 0, 1 })
+                    {
+                        grid.CurrentCell = grid.Rows[row].Cells[0];
+                        Ui.Click(rows, "btnDelete_Click");
+                        left.Add(string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(x => ((InvoiceBody)x.DataBoundItem).Sstt)) + "/" + string.Join(",", rows.bodies.Select(x => x.Sstt)));
+                    }
                     rows.Close();
                 }
             });
 
+            Assert.Equal(new[] { "b,c/b,c", "b/b" }, left);
             Assert.Same(body, main._invocie.Body);
-            Assert.Equal(new[] { "a", "b" }, body.Select(x => x.Sstt));
+            Assert.Equal(new[] { "a", "b", "c" }, body.Select(x => x.Sstt));
         }
 
         [Fact]
@@ -159,6 +164,11 @@ namespace TestDllTax.Tests
             Ui.Run(() =>
             {
                 main = Ui.ShowMain();
+                var before = main._invocie;
+                Ui.SetText(main, "tbxinno", "222");
+                Ui.Click(main, "btnJsonToInvoice_Click");
+                Assert.Same(before, main._invocie);
+                Assert.Equal("222", Ui.Text(main, "tbxinno"));
                 Ui.SetText(main, "tbxJson", JsonConvert.SerializeObject(invocie));
                 Ui.Click(main, "btnJsonToInvoice_Click");
             });

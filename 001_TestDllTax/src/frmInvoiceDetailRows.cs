@@ -22,6 +22,8 @@ namespace TestDllTax
         private void ShowRows()
         {
             dgvRows.DataSource = null;
+            // The binding kept for bodies still holds its old position: after a delete it is past the end.
+            ((CurrencyManager)BindingContext[bodies]).Refresh();
             dgvRows.DataSource = bodies;
         }
 

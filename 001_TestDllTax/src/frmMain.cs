@@ -609,7 +609,12 @@ namespace TestDllTax
 
         private void btnJsonToInvoice_Click(object sender, EventArgs e)
         {
-            _invocie = JsonConvert.DeserializeObject<Invocie>(tbxJson.Text);
+            var invocie = JsonConvert.DeserializeObject<Invocie>(tbxJson.Text);
+            if (invocie == null)
+            {
+                return;
+            }
+            _invocie = invocie;
             if (_invocie.Header != null)
             {
                 Fill(_invocie.Header);
