@@ -115,6 +115,14 @@ namespace TestDllTax.Tests
                 Ui.Click(main, "btnSave_Click");
             });
             Assert.Equal("606", ((Invocie)DataBase.Get("Invoices", "Invoice6")).Header.Inno);
+
+            // A file where the invoice folder should be makes the write fail.
+            Ui.ClearData();
+            Directory.CreateDirectory(Path.GetDirectoryName(invoices));
+            File.WriteAllText(invoices, "");
+            var messages = new List<string>();
+            Ui.Run(() => Ui.Click(Ui.ShowMain(), "btnSave_Click"), Ui.Messages(messages));
+            Assert.Equal(new[] { "ذخیره انجام نشد" }, messages);
         }
 
         [Fact]
@@ -122,6 +130,7 @@ namespace TestDllTax.Tests
         {
             Ui.ClearData();
             var listed = new List<string>();
+            var shown = new List<string>();
             frmMain main = null;
             Ui.Run(() =>
             {
@@ -130,22 +139,28 @@ namespace TestDllTax.Tests
                 {
                     Ui.SetText(first, "tbxinno", inno);
                     Ui.SetText(first, "tbxtbill", inno + "0");
+                    Ui.SetText(first, "tbxbid", inno == "111" ? "14000000001" : "");
+                    Ui.SetText(first, "tbxtvam", inno == "111" ? 100.5m.ToString() : "");
                     Ui.Click(first, "btnSave_Click");
                 }
                 main = Ui.ShowMain();
                 Ui.Click(main, "button4_Click");
+                shown.Add(Ui.Text(main, "tbxbid") + "/" + Ui.Text(main, "tbxtvam"));
+                Ui.Click(main, "button4_Click");
+                shown.Add(Ui.Text(main, "tbxbid") + "/" + Ui.Text(main, "tbxtvam"));
             }, form =>
             {
                 if (form is frmInvoices list)
                 {
                     var grid = Ui.Get<DataGridView>(list, "dgvInvoices");
                     listed.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(x => x.Cells[0].Value + ":" + x.Cells[2].Value));
-                    grid.CurrentCell = grid.Rows[1].Cells[0];
+                    grid.CurrentCell = grid.Rows[shown.Count].Cells[0];
                     Ui.Click(list, "btnSelect_Click");
                 }
             });
 
-            Assert.Equal(new[] { "1:111", "2:222" }, listed);
+            Assert.Equal(new[] { "1:111", "2:222", "1:111", "2:222" }, listed);
+            Assert.Equal(new[] { "14000000001/" + 100.5m.ToString(), "/" }, shown);
             Assert.Equal("222", main._invocie.Header.Inno);
             Assert.Equal("222", Ui.Text(main, "tbxinno"));
             Assert.Equal("2220", Ui.Text(main, "tbxtbill"));
@@ -209,23 +224,36 @@ namespace TestDllTax.Tests
         }
 
         [Fact]
-        public void RowOdamGoesThroughTheRowForm()
+        public void RowFormGivesBackTheLineItShows()
         {
-            string shown = null;
+            var messages = new List<string>();
+            string shown = null, unitShown = null;
+            var afterBadNumber = DialogResult.OK;
             InvoiceBody result = null;
             Ui.Run(() =>
             {
-                var detail = new frmInvoiceDetail(new InvoiceBody { Sstt = "a", Mu = "1627", Odam = 250 });
+                var detail = new frmInvoiceDetail(new InvoiceBody { Sstt = "a", Mu = "1627", Odam = 250, Am = 2.5m });
                 detail.Show();
                 shown = Ui.Text(detail, "tbxodam");
                 Ui.SetText(detail, "tbxodam", "300");
+                Ui.SetText(detail, "tbxnw", "x");
+                Ui.Click(detail, "btnAdd_Click");
+                afterBadNumber = detail.DialogResult;
+                Ui.SetText(detail, "tbxnw", "");
+                Ui.Get<ComboBox>(detail, "cmbxmu").SelectedIndex = MyApp.unitOfMeasurements.FindIndex(x => x.Name == "نسجه)جلد(");
                 Ui.Click(detail, "btnAdd_Click");
                 result = detail.body;
-            });
+                var again = new frmInvoiceDetail(result);
+                again.Show();
+                unitShown = Ui.Get<ComboBox>(again, "cmbxmu").Text;
+            }, Ui.Messages(messages));
 
             Assert.Equal("250", shown);
+            Assert.Equal(new[] { "مقدار وارد شده معتبر نیست" }, messages);
+            Assert.Equal(DialogResult.None, afterBadNumber);
             Assert.Equal(300m, result.Odam);
-            Assert.Equal("1627", result.Mu);
+            Assert.Equal(2.5m, result.Am);
+            Assert.Equal("نسجه)جلد(", unitShown);
         }
     }
 }

@@ -13,18 +13,18 @@ namespace TestDllTax
     /// </summary>
     public class DataBase
     {
-        public static void Save(object obj)
+        public static bool Save(object obj)
         {
             if (obj != null)
             {
                 // Only List<Setting> and Tax.Invocie are written. Any other object, or null, is
-                // silently ignored.
+                // not written and gives false, as a failed write does.
                 if (obj is List<Setting>)
                 {
                     var obj1 = (List<Setting>)obj;
 
                     var a = JsonConvert.SerializeObject(obj1);
-                    DataBase.AddFile(null, "Setting", a);
+                    return DataBase.AddFile(null, "Setting", a);
                 }
 
 
@@ -39,9 +39,10 @@ namespace TestDllTax
                     // Invoice5 saved, the next is Invoice6.
                     lastId = lastId is null ? 1 : lastId + 1;
                     var name = "Invoice" + lastId.ToString(); ;
-                    DataBase.AddFile("Invoices", name, a);
+                    return DataBase.AddFile("Invoices", name, a);
                 }
             }
+            return false;
         }
         /// <summary>
         /// Returns each file's number as a string, such as "12" for Invoice12.txt, in the order the

@@ -9,6 +9,11 @@ namespace TestDllTax
 
         public static List<UnitOfMeasurement> unitOfMeasurements { get; set; }
         /// <summary>
+        /// Shows an amount in a text box with every decimal place it has and no trailing zeros,
+        /// so that reading the box back gives the same amount.
+        /// </summary>
+        public const string AmountFormat = "0.############################";
+        /// <summary>
         /// Appends to whatever the list already holds and never clears it, so a second call would
         /// add every entry again. Program.Main calls it once at startup.
         /// </summary>
@@ -24,9 +29,6 @@ namespace TestDllTax
             unitOfMeasurements.Add(new UnitOfMeasurement { Code = 1613, Name = "جعبه" });
             unitOfMeasurements.Add(new UnitOfMeasurement { Code = 1618, Name = "ثوپ" });
             unitOfMeasurements.Add(new UnitOfMeasurement { Code = 1619, Name = "ست" });
-            // Code 1620 is added here and again further down with a different Name, so a lookup by
-            // Code can match two entries. A single-match lookup such as First takes the earlier
-            // one, and Single throws.
             unitOfMeasurements.Add(new UnitOfMeasurement { Code = 1620, Name = "دست" });
             // The Name "کارتن" appears twice, with codes 1624 and 1693, so look entries up by
             // Code, not by Name.
@@ -116,8 +118,7 @@ namespace TestDllTax
             unitOfMeasurements.Add(new UnitOfMeasurement { Code = 16119, Name = "گیکا بات بر ثانیه" });
             unitOfMeasurements.Add(new UnitOfMeasurement { Code = 1681, Name = "ویال" });
             unitOfMeasurements.Add(new UnitOfMeasurement { Code = 1667, Name = "حلقه (دیسک)" });
-            // This reuses the Code 1620 added near the top.
-            unitOfMeasurements.Add(new UnitOfMeasurement { Code = 1620, Name = "نسجه)جلد(" });
+            unitOfMeasurements.Add(new UnitOfMeasurement { Code = 16120, Name = "نسجه)جلد(" });
             unitOfMeasurements.Add(new UnitOfMeasurement { Code = 16121, Name = "نفر ساعت" });
             unitOfMeasurements.Add(new UnitOfMeasurement { Code = 16122, Name = "کیلومتر" });
         }

@@ -31,8 +31,8 @@ namespace TestDllTax
         }
 
         /// <summary>
-        /// Assigning DialogResult on a modal form closes it. A parse failure in any field closes
-        /// the dialog with Cancel and gives no message, so the caller keeps its previous body.
+        /// Assigning DialogResult on a modal form closes it. A parse failure in any field shows a
+        /// message and leaves the dialog open with what was entered, so it can be corrected.
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
@@ -43,7 +43,7 @@ namespace TestDllTax
             }
             catch
             {
-                this.DialogResult = DialogResult.Cancel;
+                MessageBox.Show("مقدار وارد شده معتبر نیست");
             }
         }
 
@@ -67,7 +67,7 @@ namespace TestDllTax
                 bd.Am = Decimal.Parse(tbxam.Text);
             }
             // SelectedValue is the Code of the chosen unit, taken from ValueMember. If nothing is
-            // selected it is null and ToString throws, so the click ends as Cancel.
+            // selected it is null and ToString throws, so the click shows the message.
             bd.Mu = cmbxmu.SelectedValue.ToString();
             if (!string.IsNullOrEmpty(tbxnw.Text))
             {
@@ -205,9 +205,7 @@ namespace TestDllTax
             }
             if (invoiceBody.Am > 0)
             {
-                // The "0" format rounds to a whole number, so 2.5 shows as "3" and is saved as 3
-                // if the line is confirmed again. Dis is the one field shown without this format.
-                tbxam.Text = invoiceBody.Am.ToString("0");
+                tbxam.Text = invoiceBody.Am.ToString(MyApp.AmountFormat);
             }
             // Mu holds the unit code as text and is parsed with int.Parse. A null, empty or
             // non-numeric Mu throws here, inside the constructor, so the form is never shown.
@@ -221,17 +219,17 @@ namespace TestDllTax
             }
             if (invoiceBody.Nw != null && invoiceBody.Nw > 0)
             {
-                tbxnw.Text = invoiceBody.Nw?.ToString("0");
+                tbxnw.Text = invoiceBody.Nw?.ToString(MyApp.AmountFormat);
 
             }
             if (invoiceBody.Fee > 0)
             {
-                tbxfee.Text = invoiceBody.Fee.ToString("0");
+                tbxfee.Text = invoiceBody.Fee.ToString(MyApp.AmountFormat);
 
             }
             if (invoiceBody.Cfee != null && invoiceBody.Cfee > 0)
             {
-                tbxcfee.Text = invoiceBody.Cfee?.ToString("0");
+                tbxcfee.Text = invoiceBody.Cfee?.ToString(MyApp.AmountFormat);
 
             }
             if (!string.IsNullOrEmpty(invoiceBody.Cut))
@@ -240,19 +238,19 @@ namespace TestDllTax
             }
             if (invoiceBody.Exr != null && invoiceBody.Exr > 0)
             {
-                tbxexr.Text = invoiceBody.Exr?.ToString("0");
+                tbxexr.Text = invoiceBody.Exr?.ToString(MyApp.AmountFormat);
             }
             if (invoiceBody.Ssrv != null && invoiceBody.Ssrv > 0)
             {
-                tbxssrv.Text = invoiceBody.Ssrv?.ToString("0");
+                tbxssrv.Text = invoiceBody.Ssrv?.ToString(MyApp.AmountFormat);
             }
             if (invoiceBody.Sscv != null && invoiceBody.Sscv > 0)
             {
-                tbxsscv.Text = invoiceBody.Sscv?.ToString("0");
+                tbxsscv.Text = invoiceBody.Sscv?.ToString(MyApp.AmountFormat);
             }
             if (invoiceBody.Prdis > 0)
             {
-                tbxprdis.Text = invoiceBody.Prdis.ToString("0");
+                tbxprdis.Text = invoiceBody.Prdis.ToString(MyApp.AmountFormat);
             }
             if (invoiceBody.Dis > 0)
             {
@@ -261,15 +259,15 @@ namespace TestDllTax
             }
             if (invoiceBody.Adis > 0)
             {
-                tbxadis.Text = invoiceBody.Adis.ToString("0");
+                tbxadis.Text = invoiceBody.Adis.ToString(MyApp.AmountFormat);
             }
             if (invoiceBody.Vra > 0)
             {
-                tbxvra.Text = invoiceBody.Vra.ToString("0");
+                tbxvra.Text = invoiceBody.Vra.ToString(MyApp.AmountFormat);
             }
             if (invoiceBody.Vam > 0)
             {
-                tbxvam.Text = invoiceBody.Vam.ToString("0");
+                tbxvam.Text = invoiceBody.Vam.ToString(MyApp.AmountFormat);
             }
             if (!string.IsNullOrEmpty(invoiceBody.Odt))
             {
@@ -277,12 +275,12 @@ namespace TestDllTax
             }
             if (invoiceBody.Odr > 0)
             {
-                tbxodr.Text = invoiceBody.Odr.ToString("0");
+                tbxodr.Text = invoiceBody.Odr.ToString(MyApp.AmountFormat);
 
             }
             if (invoiceBody.Odam > 0)
             {
-                tbxodam.Text = invoiceBody.Odam.ToString("0");
+                tbxodam.Text = invoiceBody.Odam.ToString(MyApp.AmountFormat);
             }
             if (!string.IsNullOrEmpty(invoiceBody.Olt))
             {
@@ -290,40 +288,40 @@ namespace TestDllTax
             }
             if (invoiceBody.Olr > 0)
             {
-                tbxolr.Text = invoiceBody.Olr.ToString("0");
+                tbxolr.Text = invoiceBody.Olr.ToString(MyApp.AmountFormat);
 
             }
             if (invoiceBody.Olam > 0)
             {
-                tbxolam.Text = invoiceBody.Olam.ToString("0");
+                tbxolam.Text = invoiceBody.Olam.ToString(MyApp.AmountFormat);
             }
             if (invoiceBody.Consfee > 0)
             {
-                tbxconsfee.Text = invoiceBody.Consfee.ToString("0");
+                tbxconsfee.Text = invoiceBody.Consfee.ToString(MyApp.AmountFormat);
             }
             if (invoiceBody.Spro > 0)
             {
-                tbxspro.Text = invoiceBody.Spro.ToString("0");
+                tbxspro.Text = invoiceBody.Spro.ToString(MyApp.AmountFormat);
 
 
             }
             if (invoiceBody.Bros > 0)
             {
-                tbxbros.Text = invoiceBody.Bros.ToString("0");
+                tbxbros.Text = invoiceBody.Bros.ToString(MyApp.AmountFormat);
 
             }
             if (invoiceBody.Tcpbs > 0)
             {
-                tbxtcpbs.Text = invoiceBody.Tcpbs.ToString("0");
+                tbxtcpbs.Text = invoiceBody.Tcpbs.ToString(MyApp.AmountFormat);
 
             }
             if (invoiceBody.Cop != null && invoiceBody.Cop > 0)
             {
-                tbxcop.Text = invoiceBody.Cop?.ToString("0");
+                tbxcop.Text = invoiceBody.Cop?.ToString(MyApp.AmountFormat);
             }
             if (invoiceBody.Vop > 0)
             {
-                tbxvop.Text = invoiceBody.Vop.ToString("0");
+                tbxvop.Text = invoiceBody.Vop.ToString(MyApp.AmountFormat);
             }
             if (!string.IsNullOrEmpty(invoiceBody.Bsrn))
             {
@@ -331,7 +329,7 @@ namespace TestDllTax
             }
             if (invoiceBody.Tsstam > 0)
             {
-                tbxtsstam.Text = invoiceBody.Tsstam.ToString("0");
+                tbxtsstam.Text = invoiceBody.Tsstam.ToString(MyApp.AmountFormat);
             }
         }
     }

@@ -206,8 +206,8 @@ namespace TestDllTax
         }
 
         /// <summary>
-        /// This loads a saved header into the controls. Most fields are written only when they hold
-        /// a value, so an empty field keeps whatever the control already shows.
+        /// This loads a saved header into the controls. A field with no value clears its box, so
+        /// nothing stays from the invoice shown before.
         /// </summary>
         private void Fill(InvoiceHeader header)
         {
@@ -217,6 +217,8 @@ namespace TestDllTax
 
             if (!string.IsNullOrEmpty(header.Inno)) {
                 tbxinno .Text = header.Inno; 
+            } else {
+                tbxinno.Text = string.Empty;
             }
             // This reverses the +1 from Fill(). A code of 0 gives -1, which clears the selection.
             // A code above the item count throws ArgumentOutOfRangeException.
@@ -224,21 +226,29 @@ namespace TestDllTax
 
             if(!string.IsNullOrEmpty(header.Irtaxid)) {
                 tbxirtaxid.Text = header.Irtaxid;
+            } else {
+                tbxirtaxid.Text = string.Empty;
             }
             cmbinp .SelectedIndex = header.Inp - 1;
             cmbxins.SelectedIndex = header.Ins  - 1;
             if(!string.IsNullOrEmpty(header.Tins)) {
                 tbxtins .Text = header.Tins; 
+            } else {
+                tbxtins.Text = string.Empty;
             }
             // A null Tob becomes 0 and then -1, which leaves the buyer-type combo unselected.
             cmbxtob.SelectedIndex = header.Tob.GetValueOrDefault() - 1;
 
             if (!string.IsNullOrEmpty(header.Bid )) {
                 tbxbid .Text = header.Bid.ToString(); 
+            } else {
+                tbxbid.Text = string.Empty;
             }
 
             if (!string.IsNullOrEmpty(header.Tinb)) {
                 tbxtinb.Text = header.Tinb;
+            } else {
+                tbxtinb.Text = string.Empty;
             }
 
             if(!string.IsNullOrEmpty(header.Bpc) ){
@@ -247,82 +257,131 @@ namespace TestDllTax
 
             if(header.Bpc != null){
                 tbxbpc .Text = header.Bpc;
+            } else {
+                tbxbpc.Text = string.Empty;
             }
             if(header.Bbc != null ){
                 tbxbbc .Text = header.Bbc;
+            } else {
+                tbxbbc.Text = string.Empty;
             }
             if(header.Bpn != null) {
                 tbxbpn .Text =header.Bpn; 
+            } else {
+                tbxbpn.Text = string.Empty;
             }
 
             if(header.Ft.HasValue)
             {
                 tbxft.Text = header.Ft.ToString();
             }
+            else
+            {
+                tbxft.Text = string.Empty;
+            }
 
             if (!string.IsNullOrEmpty(header.Scln)) {
                 tbxscln .Text = header.Scln;
+            } else {
+                tbxscln.Text = string.Empty;
             }
 
             if(header.Scc != null) {
                 tbxscc .Text = header.Scc.ToString();
              
+            } else {
+                tbxscc.Text = string.Empty;
             }
             if (header.Crn != null) {
                 tbxcrn.Text = header.Crn;
+            } else {
+                tbxcrn.Text = string.Empty;
             }
             if (header.Cdcn != null)
             {
                 tbxcdcn.Text = header.Cdcn.ToString();
             }
+            else
+            {
+                tbxcdcn.Text = string.Empty;
+            }
             if (header.Billid != null) {
                 tbxbillid.Text = header.Billid;
+            } else {
+                tbxbillid.Text = string.Empty;
             }
-            // Amounts are shown only when positive and are formatted with "0", which drops the
-            // fractional part. A zero or null amount leaves the text box unchanged.
+            // Amounts are shown only when positive. A zero or null amount clears the text box.
             if (header.Tprdis>0) {
-                tbxtprdis.Text = header.Tprdis.Value.ToString("0"); 
+                tbxtprdis.Text = header.Tprdis.Value.ToString(MyApp.AmountFormat); 
+            } else {
+                tbxtprdis.Text = string.Empty;
             }
             if (header.Tdis > 0 ) {
-                tbxtdis  .Text =header.Tdis.ToString("0");
+                tbxtdis  .Text =header.Tdis.ToString(MyApp.AmountFormat);
+            } else {
+                tbxtdis.Text = string.Empty;
             }
             if (header.Tadis > 0) {
-                tbxtadis.Text = header.Tadis.ToString("0");
+                tbxtadis.Text = header.Tadis.ToString(MyApp.AmountFormat);
+            } else {
+                tbxtadis.Text = string.Empty;
             }
             if (header.Tvam >0) {
-                tbxtvam.Text = header.Tvam.ToString("0");
+                tbxtvam.Text = header.Tvam.ToString(MyApp.AmountFormat);
+            } else {
+                tbxtvam.Text = string.Empty;
             }
             if (header.Todam >0) {
-                tbxtodam.Text  = header.Todam.ToString("0");
+                tbxtodam.Text  = header.Todam.ToString(MyApp.AmountFormat);
+            } else {
+                tbxtodam.Text = string.Empty;
             }
             if (header.Tonw > 0) {
-                tbxtonw.Text = header.Tonw.Value.ToString("0");
+                tbxtonw.Text = header.Tonw.Value.ToString(MyApp.AmountFormat);
             }
             if (header.Tonw >0) {
                 tbxtonw.Text = header.Tonw.Value.ToString();
+            } else {
+                tbxtonw.Text = string.Empty;
             }
             if (header.Torv > 0) {
-                tbxtorv.Text = header.Torv.Value.ToString("0");
+                tbxtorv.Text = header.Torv.Value.ToString(MyApp.AmountFormat);
+            } else {
+                tbxtorv.Text = string.Empty;
             }
             if (header.Tocv > 0) {
-                tbxtocv.Text  = header.Tocv.Value.ToString("0");
+                tbxtocv.Text  = header.Tocv.Value.ToString(MyApp.AmountFormat);
+            } else {
+                tbxtocv.Text = string.Empty;
             }
             cmbxsetm.SelectedIndex =header.Setm -  1;
             if (header.Cap >0) {
-                tbxcap.Text = header.Cap.ToString("0"); 
+                tbxcap.Text = header.Cap.ToString(MyApp.AmountFormat); 
+            } else {
+                tbxcap.Text = string.Empty;
             }
             if(header.Insp >0) {
-                tbxinsp.Text = header.Insp.ToString("0");
+                tbxinsp.Text = header.Insp.ToString(MyApp.AmountFormat);
+            } else {
+                tbxinsp.Text = string.Empty;
             }
             if(header.Tvop >0) {
-                tbxtvop.Text = header.Tvop.ToString("0"); 
+                tbxtvop.Text = header.Tvop.ToString(MyApp.AmountFormat); 
+            } else {
+                tbxtvop.Text = string.Empty;
             }
             if(header.Tax17 >0)
             {
-                tbxTax17.Text = header.Tax17.Value.ToString("0");
+                tbxTax17.Text = header.Tax17.Value.ToString(MyApp.AmountFormat);
+            }
+            else
+            {
+                tbxTax17.Text = string.Empty;
             }
             if(header.Tbill >0 ) {
-                tbxtbill.Text = header.Tbill.ToString("0");
+                tbxtbill.Text = header.Tbill.ToString(MyApp.AmountFormat);
+            } else {
+                tbxtbill.Text = string.Empty;
             }
             
         }
@@ -337,7 +396,7 @@ namespace TestDllTax
             long subId = 10000000;
             //InvoiceHeader
             InvoiceHeader header = new InvoiceHeader();
-            DateTime dateTime = DateTime.Parse("2023/12/23");
+            DateTime dateTime = DateTime.Parse("2023/12/23", CultureInfo.InvariantCulture);
             string lastNumber = string.Empty;
             // TaxId fills lastNumber through ref, and that value then becomes Inno, so the serial
             // always matches the generated tax id.
@@ -403,7 +462,7 @@ namespace TestDllTax
         private void button6_Click(object sender, EventArgs e)
         {
             long id = 5670989719;
-            var dt = DateTime.Parse("12/25/2023 12:00:00 AM");
+            var dt = DateTime.Parse("12/25/2023 12:00:00 AM", CultureInfo.InvariantCulture);
             var taxid= Business.TaxId2(Client_ID, PrivatKey, id, dt, false);
             MessageBox.Show(taxid);
         }
@@ -438,7 +497,10 @@ namespace TestDllTax
             settings.Add(new Setting() { Id = 3, Name = "Sandbox", NameFa = "سند باک", Value = checkBox1.Checked.ToString() });
             SandBox = checkBox1.Checked;
 
-            DataBase.Save(settings);
+            if (!DataBase.Save(settings))
+            {
+                MessageBox.Show("ذخیره انجام نشد");
+            }
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -554,7 +616,10 @@ namespace TestDllTax
             _invocie.Header = Fill();
             // Save() re-reads the header from the controls first, so unsaved edits on the form are
             // included.
-            DataBase.Save(_invocie);
+            if (!DataBase.Save(_invocie))
+            {
+                MessageBox.Show("ذخیره انجام نشد");
+            }
             
         }
 
