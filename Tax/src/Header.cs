@@ -1,8 +1,3 @@
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-using RestSharp;
 namespace Tax
 {
     /// <summary>

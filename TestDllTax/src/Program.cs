@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Tax;
 
 
 namespace TestDllTax
 {
     internal static class Program
     {
-        [System.STAThreadAttribute()]
+        [STAThread]
         static void Main()
         {
             Application.EnableVisualStyles();

@@ -2,11 +2,9 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using System.Security.AccessControl;
 using Tax;
 
 namespace TestDllTax
