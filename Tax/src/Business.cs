@@ -46,7 +46,7 @@ namespace Tax
         /// </summary>
         public static List<InvoiceResult> SendInvocie(string clientId, string privateKey, List<Invocie> invocies, bool sandBox)
         {
-            var datas = invocies.Select(x => (object)new _Invoice { Header = ToHeader(x.Header), Body = x.Body, payments = x.payments });
+            var datas = invocies.Select(x => new _Invoice { Header = ToHeader(x.Header), Body = x.Body, payments = x.payments });
             JObject reply = Post(sandBox, "async/normal-enqueue", "INVOICE.V01", clientId, privateKey, datas);
             return reply?["result"].ToObject<List<InvoiceResult>>();
         }

@@ -21,25 +21,25 @@ namespace TestDllTax
                 // not written and gives false, as a failed write does.
                 if (obj is List<Setting>)
                 {
-                    var obj1 = (List<Setting>)obj;
+                    var settings = (List<Setting>)obj;
 
-                    var a = JsonConvert.SerializeObject(obj1);
-                    return DataBase.AddFile(null, "Setting", a);
+                    var json = JsonConvert.SerializeObject(settings);
+                    return DataBase.AddFile(null, "Setting", json);
                 }
 
 
                 if (obj is Tax.Invocie)
                 {
-                    var obj1 = (Tax.Invocie)obj;
+                    var invocie = (Tax.Invocie)obj;
 
-                    var a = JsonConvert.SerializeObject(obj1);
+                    var json = JsonConvert.SerializeObject(invocie);
                     var lastId = DataBase.GetLasId("Invoices", "Invoice");
                     // The new number is the highest existing number plus one. If there are no
                     // invoices, the first file is Invoice1. Gaps are not reused: with Invoice1 and
                     // Invoice5 saved, the next is Invoice6.
                     lastId = lastId is null ? 1 : lastId + 1;
-                    var name = "Invoice" + lastId.ToString(); ;
-                    return DataBase.AddFile("Invoices", name, a);
+                    var name = "Invoice" + lastId.ToString();
+                    return DataBase.AddFile("Invoices", name, json);
                 }
             }
             return false;
@@ -67,12 +67,12 @@ namespace TestDllTax
                     // Removes the Name prefix from the file's own name, then the extension, so only
                     // the number should remain. Files whose remainder does not parse as an int are
                     // skipped.
-                    var v = Path.GetFileName(file).Replace(Name, "");
-                    v = v.Replace(".txt", "");
-                    int a = 0;
-                    if (int.TryParse(v, out a))
+                    var number = Path.GetFileName(file).Replace(Name, "");
+                    number = number.Replace(".txt", "");
+                    int id = 0;
+                    if (int.TryParse(number, out id))
                     {
-                        listResult.Add(a.ToString());
+                        listResult.Add(id.ToString());
                     }
                 }
                 return listResult;
@@ -102,12 +102,12 @@ namespace TestDllTax
                 string[] files = Directory.GetFiles(path);
                 foreach (var file in files)
                 {
-                    var v = Path.GetFileName(file).Replace(Name, "");
-                    v = v.Replace(".txt", "");
-                    int a = 0;
-                    if (int.TryParse(v, out a))
+                    var number = Path.GetFileName(file).Replace(Name, "");
+                    number = number.Replace(".txt", "");
+                    int id = 0;
+                    if (int.TryParse(number, out id))
                     {
-                        listResult.Add(a);
+                        listResult.Add(id);
                     }
                 }
                 if (listResult.Count > 0)

@@ -210,8 +210,8 @@ namespace TestDllTax
         private void Fill(InvoiceHeader header)
         {
             tbxtaxid.Text = header.Taxid;
-            tbxindatim.Text = PersinaToDatetime(header.Indatim);
-             tbxindati2m.Text = PersinaToDatetime(header.Indati2m);
+            tbxindatim.Text = DatetimeToPersina(header.Indatim);
+             tbxindati2m.Text = DatetimeToPersina(header.Indati2m);
 
             if (!string.IsNullOrEmpty(header.Inno)) {
                 tbxinno .Text = header.Inno; 
@@ -238,7 +238,7 @@ namespace TestDllTax
             cmbxtob.SelectedIndex = header.Tob.GetValueOrDefault() - 1;
 
             if (!string.IsNullOrEmpty(header.Bid )) {
-                tbxbid .Text = header.Bid.ToString(); 
+                tbxbid .Text = header.Bid; 
             } else {
                 tbxbid.Text = string.Empty;
             }
@@ -285,7 +285,7 @@ namespace TestDllTax
             }
 
             if(header.Scc != null) {
-                tbxscc .Text = header.Scc.ToString();
+                tbxscc .Text = header.Scc;
              
             } else {
                 tbxscc.Text = string.Empty;
@@ -297,7 +297,7 @@ namespace TestDllTax
             }
             if (header.Cdcn != null)
             {
-                tbxcdcn.Text = header.Cdcn.ToString();
+                tbxcdcn.Text = header.Cdcn;
             }
             else
             {
@@ -391,7 +391,6 @@ namespace TestDllTax
         /// </summary>
         private void button5_Click(object sender, EventArgs e)
         {
-            long subId = 10000000;
             //InvoiceHeader
             InvoiceHeader header = new InvoiceHeader();
             DateTime dateTime = DateTime.Parse("2023/12/23", CultureInfo.InvariantCulture);
@@ -409,7 +408,7 @@ namespace TestDllTax
             header.Tob = 2;
             header.Bid = "10260060673";
             header.Tinb = "10260060673";
-            header.Tprdis = subId;
+            header.Tprdis = 10000000;
             header.Tdis =0;
             header.Tadis = 10000000;
             header.Tvam = 900000;
@@ -445,15 +444,15 @@ namespace TestDllTax
 
             // The sandbox flag is passed as true here regardless of the saved setting, as it is
             // for the inquiry below.
-            var ql = Business.SendInvocie(Client_ID, PrivatKey, invocies, true);
+            var invoiceResults = Business.SendInvocie(Client_ID, PrivatKey, invocies, true);
          
-            if (ql != null)
+            if (invoiceResults != null)
             {
                 List<string> referenceNumbers = new List<string>();
-                // ql[0] throws if the service returns an empty list.
-                referenceNumbers.Add(ql[0].ReferenceNumber);
-                var importResults = Business.Inquiry(Client_ID, PrivatKey, referenceNumbers, true);
-                textBox2.Text = JsonConvert.SerializeObject(importResults).ToString();
+                // invoiceResults[0] throws if the service returns an empty list.
+                referenceNumbers.Add(invoiceResults[0].ReferenceNumber);
+                var inquiryResults = Business.Inquiry(Client_ID, PrivatKey, referenceNumbers, true);
+                textBox2.Text = JsonConvert.SerializeObject(inquiryResults);
             }
         }
 
@@ -561,7 +560,7 @@ namespace TestDllTax
             //1402/09/23 15:06
             PersianCalendar pc = new PersianCalendar();
             // This pattern writes the same "yyyy/MM/dd HH:mm" layout that the date mask
-            // "0000/00/00 90:00" accepts, so PersinaToDatetime(string) can read it back. Example:
+            // "0000/00/00 90:00" accepts, so PersinaToDatetime can read it back. Example:
             // 23 Dec 2023 15:06 gives "1402/10/02 15:06".
             return string.Format("{0:0000}/{1:00}/{2:00} {3:00}:{4:00}", pc.GetYear(DateTime.Now), pc.GetMonth(DateTime.Now), pc.GetDayOfMonth(DateTime.Now), DateTime.Now.Hour, DateTime.Now.Minute);
         }
@@ -579,14 +578,13 @@ namespace TestDllTax
             int min = int.Parse(DateFa.Substring(14, 2));
             // PersianCalendar.ToDateTime turns the Persian year, month and day into an ordinary
             // DateTime with seconds set to 0. An out-of-range month or day throws.
-            var dateTime = pc.ToDateTime(year, month,day, hour, min,0, 0);
-            return dateTime;
+            return pc.ToDateTime(year, month,day, hour, min,0, 0);
         }
         /// <summary>
-        /// This is the inverse of the string overload. Seconds and milliseconds are dropped, so a
+        /// This is the inverse of PersinaToDatetime. Seconds and milliseconds are dropped, so a
         /// round trip keeps the minute only.
         /// </summary>
-        private string PersinaToDatetime(DateTime dt)
+        private string DatetimeToPersina(DateTime dt)
         {
             PersianCalendar pc = new PersianCalendar();
            
@@ -647,7 +645,7 @@ namespace TestDllTax
 
            List<InquiryResult> result= Business.Inquiry(Client_ID, PrivatKey, numbers, SandBox);
 
-            textBox2.Text = JsonConvert.SerializeObject(result).ToString();
+            textBox2.Text = JsonConvert.SerializeObject(result);
         }
 
         private void linksite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
