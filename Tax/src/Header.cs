@@ -103,7 +103,7 @@ namespace Tax
 
 
         /// <summary>
-        /// Stored as a nullable int rather than a DateTime, unlike the two timestamps above.
+        /// A nullable int, copied from InvoiceHeader as it is, unlike the two timestamps above.
         /// </summary>
         [System.ComponentModel.Description("تاریخ کوتاژ اظهار نامه گمرکی ")]
         public int? Cdcd { get; set; }

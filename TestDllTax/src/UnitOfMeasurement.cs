@@ -1,7 +1,7 @@
 namespace TestDllTax
 {
     /// <summary>
-    /// A unit code paired with its display name. Code is not unique within MyApp's list.
+    /// A unit code paired with its display name.
     /// </summary>
     public class UnitOfMeasurement
     {

@@ -81,12 +81,6 @@ namespace TestDllTax
             {
                 bd.Cfee = Decimal.Parse(tbxcfee.Text);
             }
-            // Repeats the Cfee parse above with the same result.
-            if (!string.IsNullOrEmpty(tbxcfee.Text))
-            {
-                bd.Cfee = Decimal.Parse(tbxcfee.Text);
-
-            }
             if (!string.IsNullOrEmpty(tbxcut.Text))
             {
                 bd.Cut = tbxcut.Text;
@@ -97,7 +91,7 @@ namespace TestDllTax
             }
             // Decimal.Parse uses the current culture, so a value typed with the other decimal or
             // group separator either throws or reads as a different number. Any throw in this
-            // method is caught by btnAdd_Click, which sets Cancel and leaves body unchanged.
+            // method is caught by btnAdd_Click, which shows a message and leaves body unchanged.
             if (!string.IsNullOrEmpty(tbxssrv.Text))
             {
                 bd.Ssrv = Decimal.Parse(tbxssrv.Text);

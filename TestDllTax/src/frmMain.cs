@@ -162,11 +162,6 @@ namespace TestDllTax
             {
                 invoiceHeader.Tonw = decimal.Parse(tbxtonw.Text);
             }
-
-            if (!string.IsNullOrEmpty(tbxtonw.Text))
-            {
-                invoiceHeader.Tonw = decimal.Parse(tbxtonw.Text);
-            }
             if (!string.IsNullOrEmpty(tbxtorv.Text))
             {
                 invoiceHeader.Torv = decimal.Parse(tbxtorv.Text);
@@ -249,10 +244,6 @@ namespace TestDllTax
                 tbxtinb.Text = string.Empty;
             }
 
-            if(!string.IsNullOrEmpty(header.Bpc) ){
-                tbxbpc .Text = header.Bpc;
-            }
-
             if(header.Bpc != null){
                 tbxbpc .Text = header.Bpc;
             } else {
@@ -333,9 +324,6 @@ namespace TestDllTax
                 tbxtodam.Text  = header.Todam.ToString(MyApp.AmountFormat);
             } else {
                 tbxtodam.Text = string.Empty;
-            }
-            if (header.Tonw > 0) {
-                tbxtonw.Text = header.Tonw.Value.ToString(MyApp.AmountFormat);
             }
             if (header.Tonw >0) {
                 tbxtonw.Text = header.Tonw.Value.ToString();
